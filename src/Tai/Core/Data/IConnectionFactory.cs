@@ -1,0 +1,6 @@
+namespace Tai.Core.Data
+{
+    public interface IConnectionFactory
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Tai.Core.Data;
+
+namespace Tai.Data.Infrastructure
+{
+    public class UnitOfWork : IUnitOfWork
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Appointments
+{
+    public interface IAppointmentHistoryRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Categories
+{
+    public interface ICategoryRepository
+    {
+    }
+}

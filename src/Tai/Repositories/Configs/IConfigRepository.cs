@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Configs
+{
+    public interface IConfigRepository
+    {
+    }
+}

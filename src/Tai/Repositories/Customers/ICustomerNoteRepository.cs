@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Customers
+{
+    public interface ICustomerNoteRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Email
+{
+    public interface ISendMailRepository
+    {
+    }
+}

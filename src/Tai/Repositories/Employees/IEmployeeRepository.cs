@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Employees
+{
+    public interface IEmployeeRepository
+    {
+    }
+}

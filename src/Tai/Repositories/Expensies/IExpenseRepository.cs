@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Expensies
+{
+    public interface IExpenseRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Licenses
+{
+    public interface ILicenseRepository
+    {
+    }
+}

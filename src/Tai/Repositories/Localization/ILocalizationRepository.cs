@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Localization
+{
+    public interface ILocalizationRepository
+    {
+    }
+}

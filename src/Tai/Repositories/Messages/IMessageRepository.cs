@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Messages
+{
+    public interface IMessageRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Repositories.OrderDeletes
+{
+    public interface IOrderDeleteDetailRepository
+    {
+    }
+}

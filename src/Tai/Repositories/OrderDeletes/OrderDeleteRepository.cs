@@ -1,0 +1,14 @@
+using Tai.Core.Data;
+
+namespace Tai.Repositories.OrderDeletes
+{
+    public class OrderDeleteRepository : IOrderDeleteRepository
+    {
+        private readonly IConnectionFactory _connectionFactory;
+
+        public OrderDeleteRepository(IConnectionFactory connectionFactory)
+        {
+            _connectionFactory = connectionFactory;
+        }
+    }
+}

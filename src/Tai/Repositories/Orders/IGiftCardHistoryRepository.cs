@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Orders
+{
+    public interface IGiftCardHistoryRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Products
+{
+    public interface IProductRepository
+    {
+    }
+}

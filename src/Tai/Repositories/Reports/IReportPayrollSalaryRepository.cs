@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Reports
+{
+    public interface IReportPayrollSalaryRepository
+    {
+    }
+}

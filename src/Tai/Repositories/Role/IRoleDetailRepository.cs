@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Role
+{
+    public interface IRoleDetailRepository
+    {
+    }
+}

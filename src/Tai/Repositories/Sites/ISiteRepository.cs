@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Sites
+{
+    public interface ISiteRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Repositories.Tasks
+{
+    public interface IScheduleTaskRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Repositories.User
+{
+    public interface IUserRepository
+    {
+    }
+}

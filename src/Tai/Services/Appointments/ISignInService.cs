@@ -1,0 +1,6 @@
+namespace Tai.Services.Appointments
+{
+    public interface ISignInService
+    {
+    }
+}

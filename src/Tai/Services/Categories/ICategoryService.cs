@@ -1,0 +1,6 @@
+namespace Tai.Services.Categories
+{
+    public interface ICategoryService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Services.Configs
+{
+    public interface ITemplateService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Services.Customers
+{
+    public interface ICustomerPackageService
+    {
+    }
+}

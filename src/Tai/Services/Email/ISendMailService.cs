@@ -1,0 +1,6 @@
+namespace Tai.Services.Email
+{
+    public interface ISendMailService
+    {
+    }
+}

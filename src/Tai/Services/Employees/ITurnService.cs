@@ -1,0 +1,6 @@
+namespace Tai.Services.Employees
+{
+    public interface ITurnService
+    {
+    }
+}

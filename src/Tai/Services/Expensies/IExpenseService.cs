@@ -1,0 +1,6 @@
+namespace Tai.Services.Expensies
+{
+    public interface IExpenseService
+    {
+    }
+}

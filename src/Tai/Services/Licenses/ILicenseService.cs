@@ -1,0 +1,6 @@
+namespace Tai.Services.Licenses
+{
+    public interface ILicenseService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Services.Localization
+{
+    public interface ILanguageService
+    {
+    }
+}

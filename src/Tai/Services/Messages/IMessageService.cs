@@ -1,0 +1,6 @@
+namespace Tai.Services.Messages
+{
+    public interface IMessageService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Services.OrderDeletes
+{
+    public interface IOrderDeleteDetailService
+    {
+    }
+}

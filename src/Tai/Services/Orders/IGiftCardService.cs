@@ -1,0 +1,6 @@
+namespace Tai.Services.Orders
+{
+    public interface IGiftCardService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Services.Products
+{
+    public interface IProductService
+    {
+    }
+}

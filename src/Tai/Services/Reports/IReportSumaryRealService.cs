@@ -1,0 +1,6 @@
+namespace Tai.Services.Reports
+{
+    public interface IReportSumaryRealService
+    {
+    }
+}

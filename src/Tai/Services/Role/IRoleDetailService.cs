@@ -1,0 +1,6 @@
+namespace Tai.Services.Role
+{
+    public interface IRoleDetailService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Services.Sites
+{
+    public interface ISiteService
+    {
+    }
+}

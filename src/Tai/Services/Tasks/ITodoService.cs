@@ -1,0 +1,6 @@
+namespace Tai.Services.Tasks
+{
+    public interface ITodoService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tai.Services.User
+{
+    public interface IUserService
+    {
+    }
+}
