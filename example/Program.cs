@@ -2,6 +2,7 @@ using System;
 using MeldaRen;
 using MeldaRen.DI;
 using MeldaRen.Languages;
+using Ninject;
 
 namespace Example
 {
